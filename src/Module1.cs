@@ -10,6 +10,83 @@ internal partial class Module1
         return GetPrivateProfileStringW(lpAppName, lpKeyName, lpDefault, lpReturnedString, nSize, lpFileName);
     }
 
+    static Module1()
+    {
+        InitAgy();
+        InitAtu();
+        InitAxy();
+        InitAzl();
+        InitAmz();
+        InitAmb();
+        InitAmv();
+        InitBah();
+        InitAsw();
+        InitAmd();
+        InitAqh();
+        InitAwa();
+        InitAuj();
+        InitAti();
+        InitAon();
+        InitAnc();
+        InitAwl();
+        InitAvg();
+        InitAyk();
+        InitAzt();
+        InitAxj();
+        InitAux();
+        InitAnz();
+        InitAmj();
+        InitApg();
+        InitAme();
+        InitAqn();
+        InitAtp();
+        InitApy();
+        InitAzs();
+        InitArq();
+        InitAqu();
+        InitAmo();
+        InitAvz();
+        InitAng();
+        InitAtr();
+        InitAsz();
+        InitAuo();
+        InitAsm();
+        InitAyr();
+        InitAum();
+        InitAqk();
+        InitAmf();
+        InitArj();
+        InitAtl();
+        InitAmt();
+        InitAzb();
+        InitAws();
+        InitAoy();
+        InitAwd();
+        InitAob();
+        InitAty();
+        InitAtf();
+        InitAss();
+        InitAqc();
+        InitAph();
+        InitAzo();
+        InitAne();
+        InitAno();
+        InitAvo();
+        InitApo();
+        InitAmr();
+        InitAok();
+        InitAvk();
+        InitAyo();
+        InitAvi();
+        InitAov();
+        InitAxr();
+        InitAuq();
+        InitAzq();
+        InitAus();
+        InitAmp();
+        InitAyf();
+    }
+
     internal static void InitAgy()
     {
         agy = 4u;
