@@ -4,6 +4,7 @@
 #include <ini.h>
 #include <iconv.h>
 #include <stdint.h>
+#include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
 #include <strings.h>
@@ -40,8 +41,24 @@ static int handler(void *user, const char *section, const char *name, const char
 {
     struct lookup *l = user;
     if (!l->value && !strcasecmp(section, l->section) && !strcasecmp(name, l->key))
-        l->value = strdup(value);
+    {
+        /* Windows drops the single or double quotation marks around a value */
+        size_t n = strlen(value);
+        int quoted = n > 1 && (*value == '"' || *value == '\'') && value[n - 1] == *value;
+        l->value = strndup(value + quoted, n - 2 * quoted);
+    }
     return 1;
+}
+
+/* fgets without the line's leading blanks: Windows reads an indented line as a key of
+   its own, where inih would add it to the value before it */
+static char *reader(char *str, int num, void *stream)
+{
+    if (!fgets(str, num, stream))
+        return NULL;
+    char *start = str + strspn(str, " \t");
+    memmove(str, start, strlen(start) + 1);
+    return str;
 }
 
 /* the value of the key in the section of the file, or NULL; the caller frees it */
@@ -49,7 +66,12 @@ static char *lookup(const uint16_t *section, const uint16_t *key, const uint16_t
 {
     struct lookup l = { utf8(section), utf8(key), NULL };
     char *path = utf8(file);
-    ini_parse(path, handler, &l);
+    FILE *f = fopen(path, "r");
+    if (f)
+    {
+        ini_parse_stream(reader, f, handler, &l);
+        fclose(f);
+    }
     free(path);
     free(l.section);
     free(l.key);
@@ -69,8 +91,9 @@ uint32_t GetPrivateProfileStringW(const uint16_t *lpAppName, const uint16_t *lpK
     char *value = lookup(lpAppName, lpKeyName, lpFileName);
     size_t bytes = 0;
     uint16_t *wide = value ? (uint16_t *)convert("UTF-16LE", "UTF-8", value, strlen(value), &bytes) : NULL;
-    const uint16_t *src = wide ? wide : lpDefault;
-    size_t n = wide ? bytes / 2 : len16(lpDefault);
+    static const uint16_t empty[1];
+    const uint16_t *src = wide ? wide : lpDefault ? lpDefault : empty;
+    size_t n = wide ? bytes / 2 : len16(src);
     if (n > nSize - 1)
         n = nSize - 1;
     memcpy(lpReturnedString, src, n * 2);

@@ -35,17 +35,20 @@ public class Module1Tests
         string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
         Directory.CreateDirectory(dir);
         string path = Path.Combine(dir, "profile.ini");
-        File.WriteAllText(path, "[State]\nName = 格闘家\n[System]\nPort = 7500\n");
+        File.WriteAllText(path, "[State]\nName = \"格闘家\"\n[System]\n  Port = 7500\n  Delay = 4\n");
         char* buffer = stackalloc char[64];
         try
         {
-            fixed (char* file = path, section = "SYSTEM", port = "port", state = "state", name = "NAME", missing = "Missing", dflt = "none")
+            fixed (char* file = path, section = "SYSTEM", port = "port", state = "state", name = "NAME", delay = "Delay", missing = "Missing", dflt = "none")
             {
                 Assert.Equal(7500u, Module1.GetPrivateProfileInt(section, port, -1, file));
+                Assert.Equal(4u, Module1.GetPrivateProfileInt(section, delay, -1, file));
                 Assert.Equal(3u, Module1.GetPrivateProfileString(state, name, dflt, buffer, 64, file));
                 Assert.Equal("格闘家", new string(buffer));
                 Assert.Equal(4u, Module1.GetPrivateProfileString(section, missing, dflt, buffer, 64, file));
                 Assert.Equal("none", new string(buffer));
+                Assert.Equal(0u, Module1.GetPrivateProfileString(section, missing, null, buffer, 64, file));
+                Assert.Equal("", new string(buffer));
             }
         }
         finally
