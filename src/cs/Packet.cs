@@ -11,7 +11,7 @@ public class PacketPacker : IDisposable
         Length = 0;
         Packet = new byte[512];
     }
-    private void neu()
+    private void ReleasePacket()
     {
         if (Packet != null)
             Packet = null;
