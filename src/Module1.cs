@@ -464,6 +464,6 @@ internal partial class Module1
 
     internal static bool IsCompatibleFMExecutable(string fileDesc)
     {
-        return IsCompatibleFM2KExecutable(fileDesc) || fileDesc == "２Ｄ格闘ツクール９５";
+        return IsCompatibleFM2KExecutable(fileDesc) || IsCompatibleFM95Executable(fileDesc);
     }
 }
